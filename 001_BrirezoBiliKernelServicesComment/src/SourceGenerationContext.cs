@@ -32,16 +32,6 @@ namespace Brirezo.BiliKernel.Services.Comment
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string>? _String;
 
         /// <summary>
-        /// The default <see cref="global::System.Text.Json.JsonSerializerContext" /> associated with a default <see cref="global::System.Text.Json.JsonSerializerOptions" /> instance.
-        /// </summary>
-        public static global::Brirezo.BiliKernel.Services.Comment.SourceGenerationContext Default { get; } = new global::Brirezo.BiliKernel.Services.Comment.SourceGenerationContext(new global::System.Text.Json.JsonSerializerOptions(s_defaultOptions));
-
-        /// <summary>
-        /// The source-generated options associated with this context.
-        /// </summary>
-        protected override global::System.Text.Json.JsonSerializerOptions? GeneratedSerializerOptions { get; } = s_defaultOptions;
-
-        /// <summary>
         /// Shared base options. They hold only WriteIndented, matching the attribute on the class,
         /// so written JSON is indented. Default is built on a copy of these, so the two contexts
         /// never share one options instance.
@@ -50,6 +40,16 @@ namespace Brirezo.BiliKernel.Services.Comment
         {
             WriteIndented = true
         };
+
+        /// <summary>
+        /// The default <see cref="global::System.Text.Json.JsonSerializerContext" /> associated with a default <see cref="global::System.Text.Json.JsonSerializerOptions" /> instance.
+        /// </summary>
+        public static global::Brirezo.BiliKernel.Services.Comment.SourceGenerationContext Default { get; } = new global::Brirezo.BiliKernel.Services.Comment.SourceGenerationContext(new global::System.Text.Json.JsonSerializerOptions(s_defaultOptions));
+
+        /// <summary>
+        /// The source-generated options associated with this context.
+        /// </summary>
+        protected override global::System.Text.Json.JsonSerializerOptions? GeneratedSerializerOptions { get; } = s_defaultOptions;
 
         /// <summary>
         /// Lets the attribute providers below find public and non-public instance constructors and

@@ -5,7 +5,6 @@ namespace Brirezo.BiliKernel.Services.User
     /// <summary>
     /// Source-generated members for SourceGenerationContext.
     /// </summary>
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(WriteIndented = true)]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Brirezo.BiliKernel.Services.User.Core.ArticleFavoriteListResponse))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Brirezo.BiliKernel.Services.User.Core.FavoriteArticleItem))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Brirezo.BiliKernel.Services.User.Core.AtMessageResponse))]

@@ -21,7 +21,6 @@ namespace Brirezo.BiliKernel.Services.User
     using global::System.Diagnostics.CodeAnalysis;
     using global::System.Text.Json;
     using global::System.Text.Json.Serialization;
-    using global::System.Text.Json.Serialization.Converters;
     using global::System.Text.Json.Serialization.Metadata;
 
     internal sealed partial class SourceGenerationContext : JsonSerializerContext, IJsonTypeInfoResolver

@@ -96,8 +96,6 @@ namespace Brirezo.BiliKernel.Services.User
     /// [JsonSourceGenerationOptions(WriteIndented = true)]
     /// </code>
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "9.0.11.11010")]
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(WriteIndented = true)]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Brirezo.BiliKernel.Services.User.Core.ArticleFavoriteListResponse))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Brirezo.BiliKernel.Services.User.Core.FavoriteArticleItem))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::Brirezo.BiliKernel.Services.User.Core.AtMessageResponse))]

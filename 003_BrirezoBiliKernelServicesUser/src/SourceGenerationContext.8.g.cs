@@ -28,11 +28,10 @@ namespace Brirezo.BiliKernel.Services.User
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
+                AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("Aid", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long), Type.EmptyTypes, null),
                 PropertyName = "Aid",
                 JsonPropertyName = "aid"
             };
-
-            info0.AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("Aid", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long), Type.EmptyTypes, null);
             properties[0] = JsonMetadataServices.CreatePropertyInfo<long>(options, info0);
             var info1 = new JsonPropertyInfoValues<long>
             {
@@ -47,11 +46,10 @@ namespace Brirezo.BiliKernel.Services.User
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
+                AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("PlayCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long), Type.EmptyTypes, null),
                 PropertyName = "PlayCount",
                 JsonPropertyName = "view"
             };
-
-            info1.AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("PlayCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long), Type.EmptyTypes, null);
             properties[1] = JsonMetadataServices.CreatePropertyInfo<long>(options, info1);
             var info2 = new JsonPropertyInfoValues<long>
             {
@@ -66,11 +64,10 @@ namespace Brirezo.BiliKernel.Services.User
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
+                AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("DanmakuCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long), Type.EmptyTypes, null),
                 PropertyName = "DanmakuCount",
                 JsonPropertyName = "danmaku"
             };
-
-            info2.AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("DanmakuCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long), Type.EmptyTypes, null);
             properties[2] = JsonMetadataServices.CreatePropertyInfo<long>(options, info2);
             var info3 = new JsonPropertyInfoValues<long>
             {
@@ -85,11 +82,10 @@ namespace Brirezo.BiliKernel.Services.User
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
+                AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("ReplyCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long), Type.EmptyTypes, null),
                 PropertyName = "ReplyCount",
                 JsonPropertyName = "reply"
             };
-
-            info3.AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("ReplyCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long), Type.EmptyTypes, null);
             properties[3] = JsonMetadataServices.CreatePropertyInfo<long>(options, info3);
             var info4 = new JsonPropertyInfoValues<long?>
             {
@@ -104,11 +100,10 @@ namespace Brirezo.BiliKernel.Services.User
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
+                AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("FavoriteCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long?), Type.EmptyTypes, null),
                 PropertyName = "FavoriteCount",
                 JsonPropertyName = "favorite"
             };
-
-            info4.AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("FavoriteCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long?), Type.EmptyTypes, null);
             properties[4] = JsonMetadataServices.CreatePropertyInfo<long?>(options, info4);
             var info5 = new JsonPropertyInfoValues<long?>
             {
@@ -123,11 +118,10 @@ namespace Brirezo.BiliKernel.Services.User
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
+                AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("CoinCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long?), Type.EmptyTypes, null),
                 PropertyName = "CoinCount",
                 JsonPropertyName = "coin"
             };
-
-            info5.AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("CoinCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long?), Type.EmptyTypes, null);
             properties[5] = JsonMetadataServices.CreatePropertyInfo<long?>(options, info5);
             var info6 = new JsonPropertyInfoValues<long?>
             {
@@ -142,11 +136,10 @@ namespace Brirezo.BiliKernel.Services.User
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
+                AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("ShareCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long?), Type.EmptyTypes, null),
                 PropertyName = "ShareCount",
                 JsonPropertyName = "share"
             };
-
-            info6.AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("ShareCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long?), Type.EmptyTypes, null);
             properties[6] = JsonMetadataServices.CreatePropertyInfo<long?>(options, info6);
             var info7 = new JsonPropertyInfoValues<int?>
             {
@@ -161,11 +154,10 @@ namespace Brirezo.BiliKernel.Services.User
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
+                AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("CurrentRanking", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(int?), Type.EmptyTypes, null),
                 PropertyName = "CurrentRanking",
                 JsonPropertyName = "now_rank"
             };
-
-            info7.AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("CurrentRanking", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(int?), Type.EmptyTypes, null);
             properties[7] = JsonMetadataServices.CreatePropertyInfo<int?>(options, info7);
             var info8 = new JsonPropertyInfoValues<int?>
             {
@@ -180,11 +172,10 @@ namespace Brirezo.BiliKernel.Services.User
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
+                AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("HistoryRanking", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(int?), Type.EmptyTypes, null),
                 PropertyName = "HistoryRanking",
                 JsonPropertyName = "his_rank"
             };
-
-            info8.AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("HistoryRanking", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(int?), Type.EmptyTypes, null);
             properties[8] = JsonMetadataServices.CreatePropertyInfo<int?>(options, info8);
             var info9 = new JsonPropertyInfoValues<long?>
             {
@@ -199,11 +190,10 @@ namespace Brirezo.BiliKernel.Services.User
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
+                AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("LikeCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long?), Type.EmptyTypes, null),
                 PropertyName = "LikeCount",
                 JsonPropertyName = "like"
             };
-
-            info9.AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("LikeCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long?), Type.EmptyTypes, null);
             properties[9] = JsonMetadataServices.CreatePropertyInfo<long?>(options, info9);
             var info10 = new JsonPropertyInfoValues<long?>
             {
@@ -218,11 +208,10 @@ namespace Brirezo.BiliKernel.Services.User
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = default,
+                AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("DislikeCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long?), Type.EmptyTypes, null),
                 PropertyName = "DislikeCount",
                 JsonPropertyName = "dislike"
             };
-
-            info10.AttributeProviderFactory = static () => typeof(VideoStatusInfo).GetProperty("DislikeCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, typeof(long?), Type.EmptyTypes, null);
             properties[10] = JsonMetadataServices.CreatePropertyInfo<long?>(options, info10);
             return properties;
         }

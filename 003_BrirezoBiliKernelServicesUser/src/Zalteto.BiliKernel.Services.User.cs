@@ -9,7 +9,6 @@ namespace Brirezo.BiliKernel.Services.User
     using global::Brirezo.BiliKernel.Services.User.Core.Models;
     using global::Brirezo.BiliKernel.Content;
 
-    [JsonSourceGenerationOptions(WriteIndented = true)]
     
     [JsonSerializable(typeof(global::Brirezo.BiliKernel.Services.User.Core.ArticleFavoriteListResponse))]
     [JsonSerializable(typeof(global::Brirezo.BiliKernel.Services.User.Core.FavoriteArticleItem))]
@@ -96,7 +95,6 @@ namespace Brirezo.BiliKernel.Services.User
     [JsonSerializable(typeof(global::Brirezo.BiliKernel.Content.BiliDataResponse<bool>))]
     [JsonSerializable(typeof(global::Brirezo.BiliKernel.Content.BiliDataResponse<global::Brirezo.BiliKernel.Services.User.Core.ViewLaterSetResponse>))]
     [JsonSerializable(typeof(global::Brirezo.BiliKernel.Content.BiliDataResponse<global::Brirezo.BiliKernel.Services.User.Core.UserCardDetailResponse>))]
-    [GeneratedCode("System.Text.Json.SourceGeneration", "9.0.11.11010")]
     internal sealed partial class SourceGenerationContext
         : JsonSerializerContext, IJsonTypeInfoResolver
     {

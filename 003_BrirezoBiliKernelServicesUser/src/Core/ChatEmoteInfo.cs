@@ -1,0 +1,8 @@
+namespace Brirezo.BiliKernel.Services.User.Core;
+
+/// <summary>
+/// 私信表情信息.
+/// </summary>
+public class ChatEmoteInfo
+{
+}
