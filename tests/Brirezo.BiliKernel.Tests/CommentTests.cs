@@ -25,4 +25,16 @@ public class CommentTests
         Assert.Equal(1, response.Data.Packages[0].Emotes[1].PackageId);
         Assert.Contains("\n  \"data\": {", JsonSerializer.Serialize(response, CommentContext.Default.BiliDataResponseEmoteResponse));
     }
+
+    [Fact]
+    public void ContextBuiltWithoutOptionsReadsAndWritesTheReply()
+    {
+        const string reply = """{"data":{"packages":[]},"code":0,"message":"0","ttl":1}""";
+        var context = new CommentContext();
+
+        var response = JsonSerializer.Deserialize(reply, context.BiliDataResponseEmoteResponse);
+
+        Assert.Empty(response.Data.Packages);
+        Assert.Equal(reply, JsonSerializer.Serialize(response, context.BiliDataResponseEmoteResponse));
+    }
 }
