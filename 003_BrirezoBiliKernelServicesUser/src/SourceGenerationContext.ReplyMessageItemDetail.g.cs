@@ -187,7 +187,7 @@ namespace Brirezo.BiliKernel.Services.User
         private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ReplyMessageItemDetailPropInit(global::System.Text.Json.JsonSerializerOptions options)
         {
             var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[11];
-            var info = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
+            var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -205,7 +205,7 @@ namespace Brirezo.BiliKernel.Services.User
                 AttributeProviderFactory = static () => typeof(global::Brirezo.BiliKernel.Services.User.Core.ReplyMessageItemDetail).GetProperty("Description", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
             };
 
-            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info);
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info0);
             properties[0].IsGetNullable = false;
             properties[0].IsSetNullable = false;
 
